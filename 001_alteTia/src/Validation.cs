@@ -7,7 +7,7 @@ namespace alteTia
 	public class Validation
 	{
 		const int PRODUCT_ID_ALTETIA = 9;
-		const string registryKeyStr = @"Software\TORMENEX Technologies\TORMENEX ALTETIA Converter\3";
+		internal const string registryKeyStr = @"Software\TORMENEX Technologies\TORMENEX ALTETIA Converter\3";
 
 		[DllImport("runbprgcomm.dll", EntryPoint="BPRGCOMM")]
 		private static extern int BPRGCOMM(int productID);

@@ -1,0 +1,99 @@
+namespace TORMENEX.easyPDF6.Interop.EasyPDFPrinter.ALTETIA
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    public delegate void _IPrinterMonitorEvents_OnPrinterInitEventHandler();
+    public delegate void _IPrinterMonitorEvents_OnPrinterStartEventHandler();
+    public delegate void _IPrinterMonitorEvents_OnPageStartEventHandler(int pageNumber);
+    public delegate void _IPrinterMonitorEvents_OnPrinterUpdateEventHandler(int progress);
+    public delegate void _IPrinterMonitorEvents_OnPrinterEndEventHandler(int result);
+
+    /// <summary>
+    /// The subscribe and unsubscribe pairs that _IPrinterMonitorEvents_EventProvider implements.
+    /// </summary>
+    public interface _IPrinterMonitorEvents_Event
+    {
+        void add_OnPrinterInit(_IPrinterMonitorEvents_OnPrinterInitEventHandler handler);
+        void remove_OnPrinterInit(_IPrinterMonitorEvents_OnPrinterInitEventHandler handler);
+        void add_OnPrinterStart(_IPrinterMonitorEvents_OnPrinterStartEventHandler handler);
+        void remove_OnPrinterStart(_IPrinterMonitorEvents_OnPrinterStartEventHandler handler);
+        void add_OnPageStart(_IPrinterMonitorEvents_OnPageStartEventHandler handler);
+        void remove_OnPageStart(_IPrinterMonitorEvents_OnPageStartEventHandler handler);
+        void add_OnPrinterUpdate(_IPrinterMonitorEvents_OnPrinterUpdateEventHandler handler);
+        void remove_OnPrinterUpdate(_IPrinterMonitorEvents_OnPrinterUpdateEventHandler handler);
+        void add_OnPrinterEnd(_IPrinterMonitorEvents_OnPrinterEndEventHandler handler);
+        void remove_OnPrinterEnd(_IPrinterMonitorEvents_OnPrinterEndEventHandler handler);
+    }
+
+    /// <summary>
+    /// The object advised on the connection point for one handler. The source calls its methods,
+    /// and each passes the call on to the one delegate that was set.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    internal sealed class _IPrinterMonitorEvents_SinkHelper
+    {
+        public int m_dwCookie;
+        public _IPrinterMonitorEvents_OnPrinterInitEventHandler m_OnPrinterInitDelegate;
+        public _IPrinterMonitorEvents_OnPrinterStartEventHandler m_OnPrinterStartDelegate;
+        public _IPrinterMonitorEvents_OnPageStartEventHandler m_OnPageStartDelegate;
+        public _IPrinterMonitorEvents_OnPrinterUpdateEventHandler m_OnPrinterUpdateDelegate;
+        public _IPrinterMonitorEvents_OnPrinterEndEventHandler m_OnPrinterEndDelegate;
+
+        public void OnPrinterInit()
+        {
+            if (m_OnPrinterInitDelegate != null)
+                m_OnPrinterInitDelegate();
+        }
+
+        public void OnPrinterStart()
+        {
+            if (m_OnPrinterStartDelegate != null)
+                m_OnPrinterStartDelegate();
+        }
+
+        public void OnPageStart(int pageNumber)
+        {
+            if (m_OnPageStartDelegate != null)
+                m_OnPageStartDelegate(pageNumber);
+        }
+
+        public void OnPrinterUpdate(int progress)
+        {
+            if (m_OnPrinterUpdateDelegate != null)
+                m_OnPrinterUpdateDelegate(progress);
+        }
+
+        public void OnPrinterEnd(int result)
+        {
+            if (m_OnPrinterEndDelegate != null)
+                m_OnPrinterEndDelegate(result);
+        }
+    }
+
+    internal sealed partial class _IPrinterMonitorEvents_EventProvider
+    {
+        /// <summary>
+        /// Ends every subscription still listed and releases the connection point. Dispose calls it.
+        /// </summary>
+        public void Finalize()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (null != m_ConnectionPoint)
+                {
+                    foreach (_IPrinterMonitorEvents_SinkHelper tmpSinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+    }
+}
