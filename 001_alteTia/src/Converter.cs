@@ -145,11 +145,11 @@ namespace alteTia
 								continue;
 							if (format == Format.Rtf)
 								output.AppendFormat("{{\\pict\\jpegblip\\picwgoal{0}\\pichgoal{1}\n{2}}}\\par\n",
-									(int)(image.Bounds.Width * 20), (int)(image.Bounds.Height * 20),
+									(int)(image.BoundingBox.Width * 20), (int)(image.BoundingBox.Height * 20),
 									BitConverter.ToString(jpeg).Replace("-", ""));
 							else
 								output.AppendFormat("<p><img src=\"data:image/jpeg;base64,{0}\" width=\"{1}\" height=\"{2}\"></p>\n",
-									Convert.ToBase64String(jpeg), (int)image.Bounds.Width, (int)image.Bounds.Height);
+									Convert.ToBase64String(jpeg), (int)image.BoundingBox.Width, (int)image.BoundingBox.Height);
 						}
 					}
 					catch (Exception)

@@ -79,7 +79,7 @@ namespace alteTia
             // 
             // numericUpDownFrom
             // 
-            this.numericUpDownFrom.Location = new System.Drawing.Point(96, 44);
+            this.numericUpDownFrom.Location = new System.Drawing.Point(104, 44);
             this.numericUpDownFrom.Name = "numericUpDownFrom";
             this.numericUpDownFrom.Minimum = new decimal(new int[] {
             1,
@@ -92,7 +92,7 @@ namespace alteTia
             // label1
             // 
             this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(152, 47);
+            this.label1.Location = new System.Drawing.Point(160, 47);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(12, 13);
             this.label1.TabIndex = 3;
@@ -100,7 +100,7 @@ namespace alteTia
             // 
             // numericUpDownTo
             // 
-            this.numericUpDownTo.Location = new System.Drawing.Point(174, 44);
+            this.numericUpDownTo.Location = new System.Drawing.Point(182, 44);
             this.numericUpDownTo.Name = "numericUpDownTo";
             this.numericUpDownTo.Minimum = new decimal(new int[] {
             1,
