@@ -77,7 +77,7 @@ namespace alteTia
 	internal class ConvertOptions
 	{
 		public int jpegQuality = 85;
-		// Off by default: the document cannot be opened from here everywhere.
+		// Off by default: Mono cannot open a document in its own program.
 		public bool openAfterConversion = false;
 
 		public void WriteToForm(FormConvertPdfToWordOptions form)
@@ -107,7 +107,7 @@ namespace alteTia
 
 	internal class MergeOptions
 	{
-		// Off by default: the document cannot be opened from here everywhere.
+		// Off by default: Mono cannot open a document in its own program.
 		public bool openAfterMerge = false;
 		public bool addToListAfterMerge = true;
 

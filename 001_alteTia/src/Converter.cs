@@ -48,9 +48,10 @@ namespace alteTia
 					return "The PDF file is password protected.";
 				case Errors.OutputFile:
 					return "The output file cannot be written.";
-				default:
+				case Errors.Canceled:
 					return "The conversion was canceled by the user.";
 			}
+			return error.ToString();
 		}
 
 		public static Errors GPC(string fileName, out int pageCount)
