@@ -278,7 +278,7 @@ namespace alteTia {
             }
 
             // Save index of the first selected item
-            int minIndex = listViewMerge.SelectedIndices[listViewMerge.SelectedItems.Count - 1] - listViewMerge.SelectedItems.Count + 1;
+            int minIndex = listViewMerge.SelectedIndices[0];
 
             listViewMerge.BeginUpdate();
             try {

@@ -20,6 +20,7 @@ namespace alteTia
 			
 			// The process is not awaited, so this returns before the mail is sent.
 			myProcess.Start();
+			myProcess.Dispose();
 		}
 	}
 }

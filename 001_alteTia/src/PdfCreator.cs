@@ -23,11 +23,13 @@ namespace alteTia
 				// cancelling it aborts the job before printing.
 				if(printer.PrinterSetting.Signature)
 				{
-					FormDigSigPassword formPassword = new FormDigSigPassword();
-					if(formPassword.ShowDialog() == DialogResult.OK)
-						printer.PrintJob.SignatureDigitalIDPassword = formPassword.Password;
-					else
-						return false;
+					using(FormDigSigPassword formPassword = new FormDigSigPassword())
+					{
+						if(formPassword.ShowDialog() == DialogResult.OK)
+							printer.PrintJob.SignatureDigitalIDPassword = formPassword.Password;
+						else
+							return false;
+					}
 				}
 
 				printer.PrintJob.PrintOut(inputFileName, outputFileName);
