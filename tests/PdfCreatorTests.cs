@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using TORMENEX.easyPDF6.Interop.EasyPDFPrinter.ALTETIA;
 using Xunit;
@@ -51,6 +52,21 @@ namespace alteTia.Tests
 			COMException e = Assert.Throws<COMException>(() => printer.PrintJob.PrintOut(files.Path("missing.txt"), files.Path("out.pdf")));
 			Assert.Equal((int)prnResult.PRN_R_OPEN_INFILE, e.ErrorCode);
 			Assert.False(File.Exists(files.Path("out.pdf")));
+		}
+
+		[Fact]
+		public void RemovingAHandlerThatWasNeverAddedChangesNothing()
+		{
+			// The event providers are internal, so they are made through reflection and used
+			// through their public interfaces.
+			Assembly interop = typeof(Printer).Assembly;
+			_IPrinterMonitorEvents_Event printerEvents = (_IPrinterMonitorEvents_Event)Activator.CreateInstance(
+				interop.GetType(typeof(Printer).Namespace + "._IPrinterMonitorEvents_EventProvider"), new object[] { null });
+			_IPrintJobMonitorEvents_Event jobEvents = (_IPrintJobMonitorEvents_Event)Activator.CreateInstance(
+				interop.GetType(typeof(Printer).Namespace + "._IPrintJobMonitorEvents_EventProvider"), new object[] { null });
+
+			printerEvents.remove_OnPrinterEnd(result => { });
+			jobEvents.remove_OnPageStart(pageNumber => { });
 		}
 	}
 }

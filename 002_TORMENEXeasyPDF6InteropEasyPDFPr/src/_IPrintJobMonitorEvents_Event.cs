@@ -73,10 +73,16 @@ namespace TORMENEX.easyPDF6.Interop.EasyPDFPrinter.ALTETIA
 
     internal sealed partial class _IPrintJobMonitorEvents_EventProvider
     {
+        ~_IPrintJobMonitorEvents_EventProvider()
+        {
+            Release();
+        }
+
         /// <summary>
-        /// Ends every subscription still listed and releases the connection point. Dispose calls it.
+        /// Ends every subscription still listed and releases the connection point. The finalizer
+        /// and Dispose call it.
         /// </summary>
-        public void Finalize()
+        private void Release()
         {
             System.Threading.Monitor.Enter(this);
             try

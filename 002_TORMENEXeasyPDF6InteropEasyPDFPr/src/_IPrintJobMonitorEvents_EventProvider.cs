@@ -82,7 +82,7 @@ namespace TORMENEX.easyPDF6.Interop.EasyPDFPrinter.ALTETIA
             {
                 // The count is taken before RemoveAt, so a value of 1 below means the list is now
                 // empty.
-                int numEventSinkHelpers = m_aEventSinkHelpers.Count; 
+                int numEventSinkHelpers = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
                 for (int i = 0; i < numEventSinkHelpers; i++)
                 {
                     _IPrintJobMonitorEvents_SinkHelper tmpSinkHelper = (_IPrintJobMonitorEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -144,7 +144,7 @@ namespace TORMENEX.easyPDF6.Interop.EasyPDFPrinter.ALTETIA
             System.Threading.Monitor.Enter(this);
             try
             {
-                int numEventSinkHelpers = m_aEventSinkHelpers.Count; 
+                int numEventSinkHelpers = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
                 for (int i = 0; i < numEventSinkHelpers; i++)
                 {
                     _IPrintJobMonitorEvents_SinkHelper tmpSinkHelper = (_IPrintJobMonitorEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -198,7 +198,7 @@ namespace TORMENEX.easyPDF6.Interop.EasyPDFPrinter.ALTETIA
             System.Threading.Monitor.Enter(this);
             try
             {
-                int numEventSinkHelpers = m_aEventSinkHelpers.Count; 
+                int numEventSinkHelpers = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
                 for (int i = 0; i < numEventSinkHelpers; i++)
                 {
                     _IPrintJobMonitorEvents_SinkHelper tmpSinkHelper = (_IPrintJobMonitorEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -252,7 +252,7 @@ namespace TORMENEX.easyPDF6.Interop.EasyPDFPrinter.ALTETIA
             System.Threading.Monitor.Enter(this);
             try
             {
-                int numEventSinkHelpers = m_aEventSinkHelpers.Count; 
+                int numEventSinkHelpers = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
                 for (int i = 0; i < numEventSinkHelpers; i++)
                 {
                     _IPrintJobMonitorEvents_SinkHelper tmpSinkHelper = (_IPrintJobMonitorEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -306,7 +306,7 @@ namespace TORMENEX.easyPDF6.Interop.EasyPDFPrinter.ALTETIA
             System.Threading.Monitor.Enter(this);
             try
             {
-                int numEventSinkHelpers = m_aEventSinkHelpers.Count; 
+                int numEventSinkHelpers = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
                 for (int i = 0; i < numEventSinkHelpers; i++)
                 {
                     _IPrintJobMonitorEvents_SinkHelper tmpSinkHelper = (_IPrintJobMonitorEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -340,11 +340,11 @@ namespace TORMENEX.easyPDF6.Interop.EasyPDFPrinter.ALTETIA
         }
 
         /// <summary>
-        /// Runs the Finalize teardown now and tells the GC not to run it again later.
+        /// Runs the finalizer's teardown now and tells the GC not to run it again later.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Release();
             System.GC.SuppressFinalize(this);
         }
     }

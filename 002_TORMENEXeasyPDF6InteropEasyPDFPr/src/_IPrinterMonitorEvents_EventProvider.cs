@@ -80,7 +80,7 @@ namespace TORMENEX.easyPDF6.Interop.EasyPDFPrinter.ALTETIA
             {
                 // The count is read before removal, so 1 below means the list has just become
                 // empty.
-                int numEventSinkHelpers = m_aEventSinkHelpers.Count; 
+                int numEventSinkHelpers = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
                 for (int i = 0; i < numEventSinkHelpers; i++)
                 {
                     _IPrinterMonitorEvents_SinkHelper tmpSinkHelper = (_IPrinterMonitorEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -141,7 +141,7 @@ namespace TORMENEX.easyPDF6.Interop.EasyPDFPrinter.ALTETIA
             System.Threading.Monitor.Enter(this);
             try
             {
-                int numEventSinkHelpers = m_aEventSinkHelpers.Count; 
+                int numEventSinkHelpers = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
                 for (int i = 0; i < numEventSinkHelpers; i++)
                 {
                     _IPrinterMonitorEvents_SinkHelper tmpSinkHelper = (_IPrinterMonitorEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -195,7 +195,7 @@ namespace TORMENEX.easyPDF6.Interop.EasyPDFPrinter.ALTETIA
             System.Threading.Monitor.Enter(this);
             try
             {
-                int numEventSinkHelpers = m_aEventSinkHelpers.Count; 
+                int numEventSinkHelpers = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
                 for (int i = 0; i < numEventSinkHelpers; i++)
                 {
                     _IPrinterMonitorEvents_SinkHelper tmpSinkHelper = (_IPrinterMonitorEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -249,7 +249,7 @@ namespace TORMENEX.easyPDF6.Interop.EasyPDFPrinter.ALTETIA
             System.Threading.Monitor.Enter(this);
             try
             {
-                int numEventSinkHelpers = m_aEventSinkHelpers.Count; 
+                int numEventSinkHelpers = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
                 for (int i = 0; i < numEventSinkHelpers; i++)
                 {
                     _IPrinterMonitorEvents_SinkHelper tmpSinkHelper = (_IPrinterMonitorEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -303,7 +303,7 @@ namespace TORMENEX.easyPDF6.Interop.EasyPDFPrinter.ALTETIA
             System.Threading.Monitor.Enter(this);
             try
             {
-                int numEventSinkHelpers = m_aEventSinkHelpers.Count; 
+                int numEventSinkHelpers = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
                 for (int i = 0; i < numEventSinkHelpers; i++)
                 {
                     _IPrinterMonitorEvents_SinkHelper tmpSinkHelper = (_IPrinterMonitorEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -337,11 +337,11 @@ namespace TORMENEX.easyPDF6.Interop.EasyPDFPrinter.ALTETIA
         }
 
         /// <summary>
-        /// Runs the Finalize teardown at once and stops the GC from repeating it.
+        /// Runs the finalizer's teardown at once and stops the GC from repeating it.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Release();
             System.GC.SuppressFinalize(this);
         }
     }
