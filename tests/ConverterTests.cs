@@ -72,9 +72,9 @@ namespace alteTia.Tests
 			string html = files.Path("out.htm");
 			int pageCount;
 
-			Assert.Equal(Converter.Errors.OK, Converter.GPC(pdf, out pageCount));
+			Assert.Equal(Converter.Errors.OK, Converter.GetPageCount(pdf, out pageCount));
 			Assert.Equal(2, pageCount);
-			Assert.Equal(Converter.Errors.OK, Converter.CTH(1, pdf, html, -1, -1, (page, count, data) => Converter.CB_RETURN.CNV_CONTINUE, 50));
+			Assert.Equal(Converter.Errors.OK, Converter.ConvertToHtml(1, pdf, html, -1, -1, (page, count, data) => Converter.CB_RETURN.CNV_CONTINUE, 50));
 
 			string text = File.ReadAllText(html);
 			Assert.Contains("<p>Html page 1</p>", text);
@@ -93,12 +93,12 @@ namespace alteTia.Tests
 			List<string> calls = new List<string>();
 			Converter.OnPageStart record = (page, count, data) => { calls.Add(page + "/" + count); return Converter.CB_RETURN.CNV_CONTINUE; };
 
-			Assert.Equal(Converter.Errors.OK, Converter.CTW(0, pdf, rtf, -1, 1, record, 85));
+			Assert.Equal(Converter.Errors.OK, Converter.ConvertToWord(0, pdf, rtf, -1, 1, record, 85));
 			Assert.Equal(new[] { "1/5", "2/5" }, calls);
 			Assert.Contains("Range page 2", File.ReadAllText(rtf));
 
 			calls.Clear();
-			Assert.Equal(Converter.Errors.OK, Converter.CTW(0, pdf, rtf, 3, -1, record, 85));
+			Assert.Equal(Converter.Errors.OK, Converter.ConvertToWord(0, pdf, rtf, 3, -1, record, 85));
 			Assert.Equal(new[] { "4/5", "5/5" }, calls);
 			string[] pages = PagesInRtf(File.ReadAllText(rtf));
 			Assert.Equal(2, pages.Length);
@@ -112,7 +112,7 @@ namespace alteTia.Tests
 			string rtf = files.Path("out.rtf");
 			int pagesStarted = 0;
 
-			Converter.Errors result = Converter.CTW(0, pdf, rtf, -1, -1,
+			Converter.Errors result = Converter.ConvertToWord(0, pdf, rtf, -1, -1,
 				(page, count, data) => ++pagesStarted == 2 ? Converter.CB_RETURN.CNV_CANCEL : Converter.CB_RETURN.CNV_CONTINUE, 85);
 
 			Assert.Equal(Converter.Errors.Canceled, result);
@@ -129,11 +129,11 @@ namespace alteTia.Tests
 			Converter.OnPageStart go = (page, count, data) => Converter.CB_RETURN.CNV_CONTINUE;
 			int pageCount;
 
-			Assert.Equal(Converter.Errors.InputFile, Converter.GPC(files.Path("missing.pdf"), out pageCount));
-			Assert.Equal(Converter.Errors.InputFile, Converter.GPC(notPdf, out pageCount));
-			Assert.Equal(Converter.Errors.PasswordProtected, Converter.GPC(files.MakeEncryptedPdf("locked.pdf"), out pageCount));
-			Assert.Equal(Converter.Errors.OutputFile, Converter.CTW(0, pdf, files.Path("no/such/folder/out.rtf"), -1, -1, go, 85));
-			Assert.Equal(Converter.Errors.InputFile, Converter.CTH(0, notPdf, files.Path("out.htm"), -1, -1, go, 85));
+			Assert.Equal(Converter.Errors.InputFile, Converter.GetPageCount(files.Path("missing.pdf"), out pageCount));
+			Assert.Equal(Converter.Errors.InputFile, Converter.GetPageCount(notPdf, out pageCount));
+			Assert.Equal(Converter.Errors.PasswordProtected, Converter.GetPageCount(files.MakeEncryptedPdf("locked.pdf"), out pageCount));
+			Assert.Equal(Converter.Errors.OutputFile, Converter.ConvertToWord(0, pdf, files.Path("no/such/folder/out.rtf"), -1, -1, go, 85));
+			Assert.Equal(Converter.Errors.InputFile, Converter.ConvertToHtml(0, notPdf, files.Path("out.htm"), -1, -1, go, 85));
 
 			string[] messages = Enum.GetValues(typeof(Converter.Errors)).Cast<Converter.Errors>().Select(Converter.GetErrorMessage).ToArray();
 			Assert.Equal(messages.Length, messages.Distinct().Count());

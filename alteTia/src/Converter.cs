@@ -54,7 +54,7 @@ namespace alteTia
 			return error.ToString();
 		}
 
-		public static Errors GPC(string fileName, out int pageCount)
+		public static Errors GetPageCount(string fileName, out int pageCount)
 		{
 			pageCount = 0;
 			PdfDocument document;
@@ -71,15 +71,15 @@ namespace alteTia
 		/// Converts to RTF. pageFrom and pageTo are 0-based and inclusive; -1 means the first, or the
 		/// last, page. xlsSheets changes nothing.
 		/// </summary>
-		public static Errors CTW(int xlsSheets, string inputFileName, string outputFileName, int pageFrom, int pageTo, OnPageStart onPageStart, int jpegQuality)
+		public static Errors ConvertToWord(int xlsSheets, string inputFileName, string outputFileName, int pageFrom, int pageTo, OnPageStart onPageStart, int jpegQuality)
 		{
 			return ConvertTo(Format.Rtf, inputFileName, outputFileName, pageFrom, pageTo, onPageStart, jpegQuality);
 		}
 
 		/// <summary>
-		/// Converts to HTML, with the same parameters as CTW.
+		/// Converts to HTML, with the same parameters as ConvertToWord.
 		/// </summary>
-		public static Errors CTH(int xlsSheets, string inputFileName, string outputFileName, int pageFrom, int pageTo, OnPageStart onPageStart, int jpegQuality)
+		public static Errors ConvertToHtml(int xlsSheets, string inputFileName, string outputFileName, int pageFrom, int pageTo, OnPageStart onPageStart, int jpegQuality)
 		{
 			return ConvertTo(Format.Html, inputFileName, outputFileName, pageFrom, pageTo, onPageStart, jpegQuality);
 		}

@@ -398,7 +398,7 @@ namespace alteTia {
                 foreach (ListViewItem lvi in listViewMerge.Items) {
                     string pathName = Path.Combine(lvi.SubItems[1].Text, lvi.Text);
                     int pages = 0;
-                    Converter.Errors result = Converter.GPC(pathName, out pages);
+                    Converter.Errors result = Converter.GetPageCount(pathName, out pages);
                     // The count stops at the first file that reports an error, and no total is
                     // shown. The finally block still clears the wait cursor on that early return.
                     if (result != Converter.Errors.OK) {
@@ -623,7 +623,7 @@ namespace alteTia {
                 string filepath = System.IO.Path.Combine(lvi.SubItems[1].Text, lvi.Text);
                 if (File.Exists(filepath)) {
                     int pagesTotal = 0;
-                    Converter.Errors result = Converter.GPC(filepath, out pagesTotal);
+                    Converter.Errors result = Converter.GetPageCount(filepath, out pagesTotal);
                     if (result != Converter.Errors.OK) {
                         ErrorMessage(string.Format("There was an error in file \"{0}\":\n\n{1}", Path.GetFileName(filepath), Converter.GetErrorMessage(result)));
                         return;
@@ -731,7 +731,7 @@ namespace alteTia {
             }
 
             int pagesTotal;
-            Converter.Errors result = Converter.GPC(inputFileName, out pagesTotal);
+            Converter.Errors result = Converter.GetPageCount(inputFileName, out pagesTotal);
             if (result != Converter.Errors.OK) {
                 ErrorMessage(Converter.GetErrorMessage(result));
                 return;

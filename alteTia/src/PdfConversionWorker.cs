@@ -36,7 +36,7 @@ namespace alteTia
 			int xlsSheets = (Validation.RSN()=="")?1:0;
 
 			Converter.Errors res;
-			res = Converter.CTW(xlsSheets, inputFileName, outputFileName, pageFrom, pageTo, new Converter.OnPageStart(this.ConverterPageStart), jpegQuality);
+			res = Converter.ConvertToWord(xlsSheets, inputFileName, outputFileName, pageFrom, pageTo, new Converter.OnPageStart(this.ConverterPageStart), jpegQuality);
 
 			// Only one of the two forms receives the result, and formMain takes precedence when
 			// both are set.
@@ -51,7 +51,7 @@ namespace alteTia
 			int xlsSheets = (Validation.RSN()=="")?1:0;
 
 			Converter.Errors res;
-			res = Converter.CTH(xlsSheets, inputFileName, outputFileName, pageFrom, pageTo, new Converter.OnPageStart(this.ConverterPageStart), jpegQuality);
+			res = Converter.ConvertToHtml(xlsSheets, inputFileName, outputFileName, pageFrom, pageTo, new Converter.OnPageStart(this.ConverterPageStart), jpegQuality);
 			// Unlike the Word path this always reports to formMain, so formMain must not be null
 			// here.
 			formMain.ConversionReadyFromThread(res);

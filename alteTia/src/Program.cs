@@ -29,7 +29,7 @@ namespace alteTia
                 
                 formProgress.UseWaitCursor = true;
                 formProgress.StartPosition = FormStartPosition.CenterParent;
-                int nProgressValue = 85;
+                int nJpegQuality = 85;
                 int nStartPage = -1;
                 int nEndPage = -1;
 
@@ -38,7 +38,7 @@ namespace alteTia
                 if (nConvert == 1)
                 {
                     int nPagesCount = 0;
-                    if (Converter.GPC(inFileName, out nPagesCount) != Converter.Errors.OK)
+                    if (Converter.GetPageCount(inFileName, out nPagesCount) != Converter.Errors.OK)
                     {
                         // If the page count cannot be read, only page 1 is converted.
                         nStartPage = 1;
@@ -62,7 +62,7 @@ namespace alteTia
                                                                                outFileName,
                                                                                (nStartPage - 1),
                                                                                (nEndPage - 1),
-                                                                               nProgressValue);
+                                                                               nJpegQuality);
 
                 // инициализируем поток для конвертации
                 Thread workThread = new Thread(new ThreadStart(conversionWorker.RunPdfToWord));
