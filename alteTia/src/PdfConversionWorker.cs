@@ -18,8 +18,8 @@ namespace alteTia
 		public PdfConversionWorker(Form1 a_formMain, FormProgress a_formProgress, string a_inputFileName, 
 			string a_outputFileName, int a_pageFrom, int a_pageTo, int a_jpegQuality)
 		{
-			formMain = (Form1)a_formMain;
-			formProgress = (FormProgress)a_formProgress;
+			formMain = a_formMain;
+			formProgress = a_formProgress;
 			inputFileName = a_inputFileName;
 			outputFileName = a_outputFileName;
 			// Any negative page bound is normalised to -1 before it reaches the converter.
@@ -62,11 +62,11 @@ namespace alteTia
 			int last = pageCount;
 			// pageTo looks zero-based here, so adding one gives the last page number; a pageTo of
 			// 5 with 20 pages shows progress out of 6.
-			int p2nd = pageTo + 1;
-			// A negative pageTo gives p2nd of 0, and a page beyond the document fails the second
-			// test, so both fall back to the full page count.
-			if(p2nd >= 1 && p2nd < pageCount)
-				last = p2nd;
+			int lastInRange = pageTo + 1;
+			// A negative pageTo gives lastInRange of 0, and a page beyond the document fails the
+			// second test, so both fall back to the full page count.
+			if(lastInRange >= 1 && lastInRange < pageCount)
+				last = lastInRange;
 
 			// A true result from the progress form means the user asked to stop.
 			bool stop = formProgress.UpdateProgressFromThread(currFileNameToDisplay, pageNumber, last);
