@@ -107,18 +107,18 @@ namespace alteTia {
             int badext = 0;
             // This holds the last non-PDF name found. It is shown only when there is exactly one,
             // so which one it is does not matter.
-            string firstnonpdf = null;
+            string nonpdf = null;
             foreach (string file in files) {
                 if (string.Compare(System.IO.Path.GetExtension(file), ".pdf", true) != 0) {
                     badext++;
-                    firstnonpdf = file;
+                    nonpdf = file;
                 }
             }
 
             if (badext > 0) {
                 // Ask the user first
                 string message = badext == 1 ?
-                    string.Format("\"{0}\" is not a PDF file.\n\nWould you like to convert it to PDF now?", System.IO.Path.GetFileName(firstnonpdf)) :
+                    string.Format("\"{0}\" is not a PDF file.\n\nWould you like to convert it to PDF now?", System.IO.Path.GetFileName(nonpdf)) :
                     "You have selected some non-PDF files.\n\nWould you like to convert them to PDF now?";
 
                 bool convertToPdf = false;
@@ -445,11 +445,11 @@ namespace alteTia {
             }
         }
 
-        public void AddPdfToMergeList(string filename) {
-            string directoryName = System.IO.Path.GetDirectoryName(filename);
-            string filename1 = System.IO.Path.GetFileName(filename);
+        public void AddPdfToMergeList(string pathName) {
+            string directoryName = System.IO.Path.GetDirectoryName(pathName);
+            string filename = System.IO.Path.GetFileName(pathName);
             ListViewItem lvi;
-            lvi = new ListViewItem(new string[] { filename1, directoryName });
+            lvi = new ListViewItem(new string[] { filename, directoryName });
             // Bold marks files this program produced by merging or extracting, as opposed to files
             // the user added.
             lvi.Font = new Font(lvi.Font, FontStyle.Bold);
