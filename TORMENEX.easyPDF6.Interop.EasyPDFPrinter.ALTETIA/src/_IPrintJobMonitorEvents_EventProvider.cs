@@ -35,7 +35,7 @@ namespace TORMENEX.easyPDF6.Interop.EasyPDFPrinter.ALTETIA
             // COM interop turns a failing HRESULT here into an exception, leaving
             // m_ConnectionPoint null so the next add tries again.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out tmp_ConnectionPoint);
-            m_ConnectionPoint = (UCOMIConnectionPoint) tmp_ConnectionPoint;
+            m_ConnectionPoint = tmp_ConnectionPoint;
             // The list is only ever recreated together with a new connection point, so every
             // cookie in it belongs to the current point.
             m_aEventSinkHelpers = new ArrayList();

@@ -33,7 +33,7 @@ namespace TORMENEX.easyPDF6.Interop.EasyPDFPrinter.ALTETIA
             // A failing HRESULT surfaces here as an exception, and m_ConnectionPoint stays null so
             // a later add retries.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out tmp_ConnectionPoint);
-            m_ConnectionPoint = (UCOMIConnectionPoint) tmp_ConnectionPoint;
+            m_ConnectionPoint = tmp_ConnectionPoint;
             // The list is recreated only alongside a new connection point, so stored cookies
             // always belong to the current point.
             m_aEventSinkHelpers = new ArrayList();
